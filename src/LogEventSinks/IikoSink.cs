@@ -1,0 +1,32 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+            // Only Error reaches the error log, with its exception when one is attached; Fatal,
+            // Warning, Debug and Verbose all fall through to Warn.
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+                PluginContext.Log.Error(message, logEvent.Exception);
+            else if (logEvent.Level == LogEventLevel.Error)
+                PluginContext.Log.Error(message);
+            else if (logEvent.Level == LogEventLevel.Information)
+                PluginContext.Log.Info(message);
+            else
+                PluginContext.Log.Warn(message);
+        }
+    }
+}
