@@ -21,6 +21,7 @@ namespace Plugin.Extension.Tests
             logger.Error("Printer offline");
             logger.Warning("Low paper");
             logger.Debug("Order {Id}", 7);
+            logger.Fatal(new Exception("disk full"), "Front stopped");
 
             Assert.Equal(new[]
             {
@@ -28,7 +29,8 @@ namespace Plugin.Extension.Tests
                 "ERROR Payment declined System.Exception: card expired",
                 "ERROR Printer offline",
                 "WARN Low paper",
-                "WARN Order 7"
+                "WARN Order 7",
+                "ERROR Front stopped System.Exception: disk full"
             }, output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
     }

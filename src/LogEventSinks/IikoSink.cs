@@ -17,11 +17,11 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            // Only Error reaches the error log, with its exception when one is attached; Fatal,
+            // Error and Fatal reach the error log, with the exception when one is attached;
             // Warning, Debug and Verbose all fall through to Warn.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(message, logEvent.Exception);
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(message);
             else if (logEvent.Level == LogEventLevel.Information)
                 PluginContext.Log.Info(message);
